@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public class player : MonoBehaviour {
   /// <summary>
-  /// Not read by any shown code.
+  /// Not read by these scripts.
   /// </summary>
   public float movementSpeed = 0.7f;
   public Rigidbody2D projectile;
